@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace Integrate.SharedSchemas.Requests
+{
+    public class RequestAppointments
+    {
+        [JsonProperty("days")]
+        public string Days { get; set; }
+    }
+}
