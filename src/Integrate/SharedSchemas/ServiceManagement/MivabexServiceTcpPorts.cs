@@ -9,7 +9,7 @@ namespace Integrate.SharedSchemas.ServiceManagement
         public static readonly int VisionAeros = 7477;
         public static readonly int Calling = 7460;
         public static readonly int MedicalDirector = 0;
-        public static readonly int UdpPredictor = 0;
+        public static readonly int UdpRedirector = 0;
         public static readonly int Enlighten = 0;
         public static readonly int BestPractice = 0;
         public static readonly int ApplicationManager = 0;

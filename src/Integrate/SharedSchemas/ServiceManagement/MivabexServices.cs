@@ -11,7 +11,7 @@ namespace Integrate.SharedSchemas.ServiceManagement
         public static readonly string VisionAeros = "IntegrateVisionAerosService";
         public static readonly string Calling = "IntegrateCallingService";
         public static readonly string MedicalDirector = "integrateMedicalDirectorService";
-        public static readonly string UdpPredictor = "IntegrateUdpRedirectorService";
+        public static readonly string UdpRedirector = "IntegrateUdpRedirectorService";
         public static readonly string Enlighten = "integrateEnlightenService";
         public static readonly string BestPractice = "integrateBestPracticeService";
         public static readonly string ApplicationManager = "ApplicationManager";
@@ -30,7 +30,7 @@ namespace Integrate.SharedSchemas.ServiceManagement
                 VisionAeros,
                 Calling,
                 MedicalDirector,
-                UdpPredictor,
+                UdpRedirector,
                 ApplicationManager,
                 ManagerUpdater,
             }.Contains(serviceName);
@@ -47,7 +47,7 @@ namespace Integrate.SharedSchemas.ServiceManagement
                 VisionAeros,
                 Calling,
                 MedicalDirector,
-                UdpPredictor,
+                UdpRedirector,
             }.Contains(serviceName);
         }
         
