@@ -44,7 +44,7 @@ namespace Integrate.SharedSchemas
         public bool? DataAnalyticsEnabled { get; set; }
     }
     
-    public class UdpPredircterSettings : ServiceSettingsWithSites
+    public class UdpRedirectorSettings : ServiceSettingsWithSites
     {
         [JsonProperty("udpSettings")]
         public List<UdpPair> UdpSettings { get; set; }
