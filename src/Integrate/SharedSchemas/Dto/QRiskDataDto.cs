@@ -25,11 +25,10 @@ namespace Integrate.SharedSchemas.Dto
         public string RequestId { get; set; }
 
         /// <summary>
-        /// Bound to a JSON list even though the name reads as a single id; may hold several ids or
-        /// be null.
+        /// May hold several ids or be null.
         /// </summary>
         [global::Newtonsoft.Json.JsonProperty("integration_id", Required = global::Newtonsoft.Json.Required.Default)]
-        public List<string> Integration_Id { get; set; }
+        public List<string> IntegrationIds { get; set; }
     }
 
     /// <summary>
