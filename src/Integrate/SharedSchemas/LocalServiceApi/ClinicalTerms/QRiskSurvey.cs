@@ -1,7 +1,6 @@
 using Integrate.SharedSchemas.Dto;
 using System.Collections.Generic;
 using System.Linq;
-using SnomedFileBackDescriptorDto = Integrate.SharedSchemas.Dto.SnomedFileBackDescriptorDto;
 
 namespace Integrate.SharedSchemas.LocalServiceApi.ClinicalTerms
 {
